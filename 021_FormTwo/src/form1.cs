@@ -3,6 +3,7 @@ using System.Windows.Forms;
 
 namespace FormTwo {
   public partial class Form1 : Form {
+    private System.ComponentModel.IContainer components;
     public Form1() {
       components = null;
       InitializeComponent();
