@@ -32,7 +32,7 @@ namespace Event
             // the check and the call could see different values.
             Del handler = theEvent;
             // With no subscribers the delegate is null and Start does nothing.
-            if ((object)handler != null) handler();
+            if (handler != null) handler();
         }
     }
     public class Output
