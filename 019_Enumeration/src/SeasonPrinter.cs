@@ -17,7 +17,7 @@ namespace Enumeration
 		}
 		static void Main(string[] args)
 		{
-			int aSeason = 3;		//the index value for the season you want to display
+			int aSeason = (int)Seasons.Autumn;		//the index value for the season you want to display
 			Console.WriteLine("Autumn is season {0}.", aSeason);
 		}
 	}
