@@ -4,20 +4,20 @@ namespace Interface {
     class Variable : Int1 {
         public Variable(int a)
         {
-            GetVar = a;
+            variable = a;
         }
 
         /// <summary>
         /// Implicit implementation: 'a' is public, so callers reach it on Variable without casting
         /// to Int1.
         /// </summary>
-        public int a { get { return GetVar; } set { GetVar = value; } }
+        public int a { get { return variable; } set { variable = value; } }
 
         /// <summary>
         /// The property and constructor both go through this field, so a value written via Int1
         /// reads back unchanged.
         /// </summary>
-        int GetVar;
+        int variable;
     }
 
     public class Output {
