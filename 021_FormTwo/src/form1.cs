@@ -10,22 +10,19 @@ namespace FormTwo {
     }
     protected override void Dispose(bool disposing) {
       // Release owned components only on explicit disposal, not from the finalizer.
-      if (disposing == true && components != null)
+      if (disposing && components != null)
         components.Dispose();
 
       base.Dispose(disposing);
-      return;
     }
     private void InitializeComponent() {
       components = new System.ComponentModel.Container();
       this.Size = new System.Drawing.Size(300, 300);
       this.Text = "Form1";
-      return;
     }
     static void Main() {
       // Blocks until the window is closed.
       Application.Run(new FormTwo.Form1());
-      return;
     }
   }
 }
